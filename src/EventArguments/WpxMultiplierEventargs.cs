@@ -1,0 +1,9 @@
+namespace OZ_Contest.EventArguments
+{
+    /// <summary>
+    /// Event argument type with no members.
+    /// </summary>
+    class WpxMultiplierEventargs
+    {
+    }
+}
