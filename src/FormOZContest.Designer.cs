@@ -464,14 +464,12 @@ namespace OZ_Contest
             this.egenskaberForLogToolStripMenuItem.Name = "egenskaberForLogToolStripMenuItem";
             this.egenskaberForLogToolStripMenuItem.Size = new System.Drawing.Size(230, 26);
             this.egenskaberForLogToolStripMenuItem.Text = "Egenskaber for log...";
-            this.egenskaberForLogToolStripMenuItem.Visible = false;
             this.egenskaberForLogToolStripMenuItem.Click += new System.EventHandler(this.egenskaberForLogToolStripMenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new System.Drawing.Size(227, 6);
-            this.toolStripMenuItem1.Visible = false;
             // 
             // eksporterToolStripMenuItem
             // 

@@ -28,7 +28,7 @@ namespace OZ_Contest.Entities
         }
 
         /// <summary>
-        /// Mail and Manager both return the same Mail80m setting.
+        /// Mail returns the Mail80m setting and Manager the manager's name, Manager80m.
         /// </summary>
         public override string Mail
         {
@@ -55,7 +55,7 @@ namespace OZ_Contest.Entities
 
         public override string Manager
         {
-            get { return Settings.Default.Mail80m; }
+            get { return Settings.Default.Manager80m; }
         }
 
         /// <summary>

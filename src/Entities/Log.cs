@@ -118,7 +118,7 @@ namespace OZ_Contest.Entities
                 }
             }
             m_wpxMultipliers.Clear();
-            OnMultiplier(new MultiplierEventArgs(initSkærm: true));
+            OnMultiplier(new MultiplierEventArgs(reset: true));
         }
 
         /// <summary>
@@ -184,9 +184,8 @@ namespace OZ_Contest.Entities
         }
         public void SetQso(Interfaces.IQSO qso)
         {
-            // Assumes sent numbers run 1, 2, 3 without gaps, so sent number n sits at index n-1;
-            // otherwise the wrong contact is replaced or the index throws.
-            m_logList[qso.SentNr - 1] = qso;
+            // The contact with the same sent number is replaced, wherever the numbering started.
+            m_logList[m_logList.FindIndex(q => q.SentNr == qso.SentNr)] = qso;
         }
         private void OnPeriodeCalls(PeriodeCallseventArgs e)
         {
@@ -330,9 +329,8 @@ namespace OZ_Contest.Entities
                 bool retval = logHeader.Read(stream, ref fejltekst);
                 if (retval)
                 {
-                    // The result of Valider is not used; only the header read decides whether
-                    // loading continues.
-                    logHeader.Valider(m_callsignFactory, ref contest, ref fejltekst);
+                    // A header that is read but not valid stops loading with Valider's text.
+                    retval = logHeader.Valider(m_callsignFactory, ref contest, ref fejltekst);
                 }
                 if (!retval)
                     return false;

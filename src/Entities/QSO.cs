@@ -192,9 +192,8 @@ namespace OZ_Contest.Entities
             // Only an "M" in the field marks a multiplier; blanks and other text mean false.
             ErMultiplier = (streng[i].Trim().ToUpper() == "M");
             i++;
-            bool db = false;
-            retval = bool.TryParse(streng[i], out db);
-            ErDublet = ErDublet;
+            // Only a "D" in the field marks a dupe, as ToLogString writes it.
+            ErDublet = (streng[i].Trim().ToUpper() == "D");
             i++;
             WpxPfx = streng[i];
         }

@@ -147,7 +147,7 @@ namespace OZ_Contest.IO
             sw.Write(qso.kHz.ToString("#####").PadLeft(5));
             sw.Write(" ");
             // Every mode other than CW is written as PH.
-            sw.Write(qso.Mode == global::Hamradio.Enums.ModeType.Cw ? "CW" : "PH");
+            sw.Write(qso.Mode == global::Hamradio.Enums.ModeType.CW ? "CW" : "PH");
             sw.Write(" ");
             sw.Write(qso.Tidspunkt.ToString("yyyy-MM-dd HHmm"));
             sw.Write(" ");
