@@ -700,11 +700,12 @@ namespace OZ_Contest
 
         private void m_Log_Multiplier(object sender, MultiplierEventArgs e)
         {
-            // A reset event clears every checked box in all periods; otherwise the event only ever
-            // checks a box and never clears one.
+            // A reset event clears every box in all periods; otherwise the event only ever checks a
+            // box and never clears one. The boxes are cleared by index, so the checked collection
+            // is not changed while it is read.
             if (e.Reset)
             {
-                foreach (int i in this.checkedListBoxMultipliers.CheckedIndices)
+                for (int i = 0; i < this.checkedListBoxMultipliers.Items.Count; i++)
                 {
                     this.checkedListBoxMultipliers.SetItemChecked(i, false);
                 }
