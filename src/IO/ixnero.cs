@@ -51,10 +51,11 @@ namespace OZ_Contest.IO
             sb.Append(tab);
             sb.Append(Properties.Settings.Default.Navn);
             sw.WriteLine(sb.ToString());
-            // Four extra newlines are appended so the split yields at least three entries even
-            // when the address has fewer lines. An empty address then prints "\r" lines in place
+            // Four extra "\r\n" are appended so the split yields at least three entries even
+            // when the address has fewer lines; Environment.NewLine has no "\r" outside Windows, so
+            // its empty entries would be removed. An empty address then prints "\r" lines in place
             // of text.
-            string[] lines = (Properties.Settings.Default.Adresse + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine).Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = (Properties.Settings.Default.Adresse + "\r\n\r\n\r\n\r\n").Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < 3; i++)
             {
                 sb.Length = 0;
