@@ -39,6 +39,7 @@ namespace OZContest.Tests
             s.Mail80m = "logmanager@club.example";
             s.Manager80m = "Henrik";
             s.Filename = string.Empty;
+            s.LogBibliotek = Path.GetTempPath();
         }
 
         public static string Fil(string navn)
@@ -83,6 +84,24 @@ namespace OZContest.Tests
         public static T Felt<T>(object o, string navn)
         {
             return (T)o.GetType().GetField(navn, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>Reads a log file as the main form does, with the loading flag raised.</summary>
+        public static Log Aabn(string fil)
+        {
+            Log log = new Log();
+            string fejl = string.Empty;
+            log.LogIsLoading = true;
+            Assert.True(log.LoadLog(fil, ref fejl), fejl);
+            log.LogIsLoading = false;
+            return log;
+        }
+
+        public static string SkrivFil(string navn, params string[] linier)
+        {
+            string fil = Fil(navn);
+            File.WriteAllLines(fil, linier);
+            return fil;
         }
 
         public static string[] Linier(ILog log)
