@@ -222,6 +222,12 @@ namespace OZContest.Tests
                 Assert.Equal("Dublet", liste.Items[1].SubItems[7].Text);
                 Assert.Equal("Point X Multipliers: 2 X 2 = 4", Felt<ToolStripStatusLabel>(form, "toolStripStatusLabelPointtekst").Text);
                 Assert.Equal("3", Felt<ucQSO>(form, "ucQSOLog").Lobenr.Text);
+                CheckedListBox multipliers = Felt<CheckedListBox>(form, "checkedListBoxMultipliers");
+                Assert.NotEmpty(multipliers.CheckedIndices);
+
+                Felt<ILog>(form, "m_Log").OpretLog(new ContestFactory().GetContest(ContestType.JuletestCW), Fil("ny.jul"));
+
+                Assert.Empty(multipliers.CheckedIndices);
             }
         }
     }
