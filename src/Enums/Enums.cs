@@ -5,7 +5,7 @@ namespace OZ_Contest.Enums
     /// </summary>
     public enum Class80m
     {
-        QRO = 1000, LOW = 100, QRP = 10, Ukendt = 0
+        QRO = 1000, LOW = 100, QRP = 10, Ukendt
     }
     public enum ContestType{Ukendt, // Default hvis referencefilen ikke kan læses korrekt.
         Aktivitetstest80mCW, 
