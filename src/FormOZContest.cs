@@ -72,7 +72,9 @@ namespace OZ_Contest
                 MessageBox.Show(this, "Du skal udfylde indstillinger for at programmet kan køre.", "80m aktivitetstest", MessageBoxButtons.OK);
                 FormIndstillinger formindst = new FormIndstillinger(this.m_callsignFactory);
                 formindst.StartPosition = FormStartPosition.CenterScreen;
-                if (formindst.ShowDialog() != DialogResult.OK)
+                DialogResult resultat = formindst.ShowDialog();
+                formindst.Dispose();
+                if (resultat != DialogResult.OK)
                 {
                     Application.Exit();
                 }
@@ -284,6 +286,7 @@ namespace OZ_Contest
         {
             FormIndstillinger formIndst = new FormIndstillinger(this.m_callsignFactory);
             formIndst.ShowDialog();
+            formIndst.Dispose();
             // The input-during-test setting may have changed in the dialog, so the label is
             // updated from it again.
             this.labelEx1.Enabled = Properties.Settings.Default.IndtastUnderTest;
@@ -310,6 +313,7 @@ namespace OZ_Contest
                 this.m_Log.SaveLogViaKopi(this.m_Log.Filename);
                 this.listViewLog.Items[this.listViewLog.SelectedIndices[0]] = lvi;
             }
+            retQso.Dispose();
             // Totals are refreshed even when the edit is cancelled.
             this.OpdaterTotalInfo();
         }
@@ -321,6 +325,7 @@ namespace OZ_Contest
             // The dialog is offered the number after the last logged one as its starting value.
             formRetQso.QsoNr = ++qsonr;
             formRetQso.ShowDialog();
+            formRetQso.Dispose();
             this.KlarTilNyQSO();
         }
         
@@ -333,6 +338,7 @@ namespace OZ_Contest
         {
             Felles.FormAbout about = new Felles.FormAbout();
             about.ShowDialog();
+            about.Dispose();
         }
         #endregion
         #endregion
@@ -368,7 +374,9 @@ namespace OZ_Contest
         private void NyLog()
         {
             FormContestValg formcontValg = new FormContestValg(this.m_callsignFactory);
-            if (formcontValg.ShowDialog() == DialogResult.OK)
+            DialogResult resultat = formcontValg.ShowDialog();
+            formcontValg.Dispose();
+            if (resultat == DialogResult.OK)
             {
                 // The contest type comes from the settings saved by the contest dialog, so it must
                 // be read after that dialog returns OK.
@@ -433,6 +441,7 @@ namespace OZ_Contest
             if (!succes)
             {
                 MessageBox.Show(this, fejl, this.Text, MessageBoxButtons.OK);
+                this.m_Log.LogIsLoading = false;
                 return succes;
             }
             else
@@ -768,8 +777,16 @@ namespace OZ_Contest
             sb.Append(", ");
             sb.Append(Properties.Settings.Default.Navn);
             // The mailto text is opened through the shell, which hands it to the default mail
-            // program; log files must be attached by hand.
-            Process.Start(sb.ToString());
+            // program; log files must be attached by hand. Mono does not hand it on, so there it
+            // goes to xdg-open.
+            try
+            {
+                Process.Start(sb.ToString());
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                Process.Start("xdg-open", "\"" + sb.ToString() + "\"");
+            }
         }
 
         private void funktionerToolStripMenuItem_DropDownOpening(object sender, EventArgs e)
@@ -786,6 +803,7 @@ namespace OZ_Contest
         {
             Felles.FormAbout about = new Felles.FormAbout();
             about.ShowDialog();
+            about.Dispose();
 
         }
 

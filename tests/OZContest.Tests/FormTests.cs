@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -229,6 +231,65 @@ namespace OZContest.Tests
 
                 Assert.Empty(multipliers.CheckedIndices);
             }
+        }
+
+        [Fact]
+        public void MailHandsTheManagerAddressToXdgOpen()
+        {
+            Log log = NyLog(ContestType.Aktivitetstest80mCW);
+            Settings.Default.Filename = log.Filename;
+            string mappe = Path.GetDirectoryName(Fil("xdg-open"));
+            string script = Path.Combine(mappe, "xdg-open");
+            string modtaget = Path.Combine(mappe, "mailto.txt");
+            File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > '" + modtaget + "'\n");
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", mappe + Path.PathSeparator + path);
+            try
+            {
+                using (FormOZContest form = new FormOZContest())
+                {
+                    form.Show();
+                    typeof(FormOZContest).GetMethod("mailToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    for (int i = 0; i < 100 && !File.Exists(modtaget); i++)
+                        System.Threading.Thread.Sleep(100);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+
+            string mail = File.ReadAllText(modtaget);
+            Assert.StartsWith("mailto:logmanager@club.example?subject=80m Aktivitetstest " + DateTime.Now.ToString("yyyy-MM") + " OZ1ABC&body=Hej Henrik", mail);
+            Assert.EndsWith("Vy 73 de OZ1ABC, Jens Hansen", mail);
+        }
+
+        [Fact]
+        public void FailedOpenLeavesTheOpenLogWriting()
+        {
+            Log log = NyLog(ContestType.Aktivitetstest80mCW);
+            Settings.Default.Filename = log.Filename;
+            string fejlfil = SkrivFil("rev2.log", "REV.: 2");
+
+            using (FormOZContest form = new FormOZContest())
+            using (Timer luk = new Timer { Interval = 200 })
+            {
+                form.Show();
+                luk.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
+                luk.Start();
+                Assert.False(form.LoadLog(fejlfil));
+                luk.Stop();
+
+                ucQSO uc = Felt<ucQSO>(form, "ucQSOLog");
+                Felt<TextBox>(uc, "textBoxTid").Text = "10:05";
+                uc.Call.Text = "OZ2XYZ";
+                Felt<TextBox>(uc, "textBoxNrModt").Text = "5";
+                Felt<TextBox>(uc, "textBoxMultModt").Text = "3";
+                Assert.True((bool)typeof(FormOZContest).GetMethod("ValiderOgLogQSO", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+            }
+
+            Assert.Contains(";OZ2XYZ              ;599;001;8;599;005;3;", Linier(log).Last());
         }
     }
 }
