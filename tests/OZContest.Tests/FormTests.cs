@@ -281,11 +281,7 @@ namespace OZContest.Tests
                 Assert.False(form.LoadLog(fejlfil));
                 luk.Stop();
 
-                ucQSO uc = Felt<ucQSO>(form, "ucQSOLog");
-                Felt<TextBox>(uc, "textBoxTid").Text = "10:05";
-                uc.Call.Text = "OZ2XYZ";
-                Felt<TextBox>(uc, "textBoxNrModt").Text = "5";
-                Felt<TextBox>(uc, "textBoxMultModt").Text = "3";
+                Udfyld(Felt<ucQSO>(form, "ucQSOLog"), "10:05", "OZ2XYZ", "5", "3");
                 Assert.True((bool)typeof(FormOZContest).GetMethod("ValiderOgLogQSO", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
             }
 

@@ -74,6 +74,12 @@ namespace OZContest.Tests
             ucQSO uc = new ucQSO();
             uc.Log = log;
             uc.InitQso(log.Contest);
+            return Udfyld(uc, tid, call, nr, mult);
+        }
+
+        /// <summary>Types a contact into an entry line that is already in use.</summary>
+        public static ucQSO Udfyld(ucQSO uc, string tid, string call, string nr, string mult)
+        {
             Felt<TextBox>(uc, "textBoxTid").Text = tid;
             uc.Call.Text = call;
             Felt<TextBox>(uc, "textBoxNrModt").Text = nr;
