@@ -224,8 +224,12 @@ namespace OZ_Contest
         {
             using (new WaitCursor())
             {
+                // Mono's preview leaves its own print controller on the document, so the one from
+                // before is put back for the next print or preview.
+                PrintController controller = this.printDocument1.PrintController;
                 this.printPreviewDialog1.Document = this.printDocument1;
                 this.printPreviewDialog1.ShowDialog(this);
+                this.printDocument1.PrintController = controller;
             }
         }
         
@@ -233,6 +237,9 @@ namespace OZ_Contest
         {
             using (new WaitCursor())
             {
+                // Mono's print dialog leaves a printing controller on the document, so the one from
+                // before is put back for the next preview or print.
+                PrintController controller = this.printDocument1.PrintController;
                 this.printDialog1.Document = this.printDocument1;
                 if (this.printDialog1.ShowDialog(this) != DialogResult.Cancel)
                 {
@@ -245,6 +252,7 @@ namespace OZ_Contest
                         MessageBox.Show("Fejl: " + exc.ToString(), "Udskriv");
                     }
                 }
+                this.printDocument1.PrintController = controller;
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -286,6 +287,27 @@ namespace OZContest.Tests
             }
 
             Assert.Contains(";OZ2XYZ              ;599;001;8;599;005;3;", Linier(log).Last());
+        }
+
+        [Fact]
+        public void PreviewPutsThePrintControllerBack()
+        {
+            Log log = NyLog(ContestType.Aktivitetstest80mCW);
+            Settings.Default.Filename = log.Filename;
+
+            using (FormOZContest form = new FormOZContest())
+            using (Timer luk = new Timer { Interval = 500 })
+            {
+                form.Show();
+                PrintDocument dokument = Felt<PrintDocument>(form, "printDocument1");
+                PrintController controller = dokument.PrintController;
+                luk.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
+                luk.Start();
+                typeof(FormOZContest).GetMethod("visUdskriftToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                luk.Stop();
+
+                Assert.Same(controller, dokument.PrintController);
+            }
         }
     }
 }
