@@ -61,6 +61,12 @@ namespace OZ_Contest
             // The callsign box is read-only, so this saved call is the value that gets validated
             // and written back.
             textBoxCallsignContestValg.Text = Properties.Settings.Default.Call;
+            // The saved contest type is shown, so OK without a new choice keeps it. Ukendt is not in
+            // the list, so the first entry stays selected then. The table holds the enum column's
+            // values as numbers, so the number is looked up.
+            ContestType contestType = OZ_Contest.Common.Utils.GetContestType(Settings.Default.Contest);
+            if (contestType != ContestType.Ukendt)
+                comboBoxContest.SelectedValue = (int)contestType;
 
             ucIndstillingerContestValg.SettingsToControls();
 

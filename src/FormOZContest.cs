@@ -450,6 +450,13 @@ namespace OZ_Contest
             {
                 MessageBox.Show(this, fejl, this.Text, MessageBoxButtons.OK);
                 this.m_Log.LogIsLoading = false;
+                // A log that is still open is shown again. A file that failed in its contact lines
+                // leaves the log without a file name, as before any log is open: nothing to show
+                // and nothing to log into.
+                bool harLog = this.m_Log.Filename != string.Empty;
+                if (harLog)
+                    this.LoadListViewLog();
+                this.ucQSOLog.Enabled = harLog;
                 return succes;
             }
             else

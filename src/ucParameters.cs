@@ -22,7 +22,7 @@ namespace OZ_Contest
       ListViewItem lvi = null;
       foreach (Periode p in contest.ListPeriode)
       {
-        lvi       = new ListViewItem("contest");
+        lvi       = new ListViewItem(p.Nr.ToString());
         lvi.SubItems.Add(p.Start);
         lvi.SubItems.Add(p.Slut);
         // Drops the first character of the band's enum name; a one-character name shows as empty.

@@ -29,7 +29,7 @@ namespace OZ_Contest
         private void labelAlle_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            Rectangle r = this.DisplayRectangle;
+            Rectangle r = labelAlle.DisplayRectangle;
             g.FillRectangle(Brushes.Gainsboro, r.X, r.Y, r.Width, r.Height);
 
             // After Init, one paint shows only the background; resetting the flag lets later

@@ -53,9 +53,10 @@ namespace OZ_Contest.Entities
                 // The gradient blends into the colour of the next minute, to show which colour
                 // comes next.
                 Color color2 = GetColor(minutes+1);
-                LinearGradientBrush grb = new LinearGradientBrush(rect, color1, color2, 0.0f);
-
-                g.FillRectangle(grb, rect);
+                using (LinearGradientBrush grb = new LinearGradientBrush(rect, color1, color2, 0.0f))
+                {
+                    g.FillRectangle(grb, rect);
+                }
                 // Danish singular for exactly 1 ("1 minut"), plural otherwise ("0 minutter", "5
                 // minutter").
                 string times = minutes.ToString() + " minut" + (minutes == 1 ? string.Empty : "ter");
@@ -134,10 +135,12 @@ namespace OZ_Contest.Entities
 
         protected override void Dispose(bool disposing)
         {
-            // components holds timer1, so disposing it also stops the timer.
+            // components holds timer1, so disposing it also stops the timer. The font is the
+            // label's own.
             if (disposing && (components != null))
             {
                 components.Dispose();
+                font.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -252,10 +252,12 @@ namespace OZ_Contest.Entities
         /// </summary>
         private void SaveQSO(Interfaces.IQSO qso)
         {
-            StreamWriter outfile = new StreamWriter(Filename, true);
-            outfile.WriteLine(qso.ToLogString());
-            outfile.Flush();
-            outfile.Close();
+            using (StreamWriter outfile = new StreamWriter(Filename, true))
+            {
+                outfile.WriteLine(qso.ToLogString());
+                outfile.Flush();
+                outfile.Close();
+            }
         }
 
         /// <summary>
@@ -265,10 +267,12 @@ namespace OZ_Contest.Entities
         public void OpretLog(Interfaces.IContest contest, string filename)
         {
             Init(contest, filename);
-            StreamWriter outfile = new StreamWriter(Filename, false);
-            WriteLogHeader(outfile);
-            outfile.Flush();
-            outfile.Close();
+            using (StreamWriter outfile = new StreamWriter(Filename, false))
+            {
+                WriteLogHeader(outfile);
+                outfile.Flush();
+                outfile.Close();
+            }
         }
 
         /// <summary>
@@ -280,14 +284,16 @@ namespace OZ_Contest.Entities
         {
             string kopilog = "kopilog";
             string folder = Path.GetDirectoryName(filename);
-            StreamWriter outFile = new StreamWriter(folder + "\\\\" + kopilog + ".txt", false);
-            WriteLogHeader(outFile);
-            foreach (QSO q in m_logList)
+            using (StreamWriter outFile = new StreamWriter(folder + "\\\\" + kopilog + ".txt", false))
             {
-                outFile.WriteLine(q.ToLogString());
+                WriteLogHeader(outFile);
+                foreach (QSO q in m_logList)
+                {
+                    outFile.WriteLine(q.ToLogString());
+                }
+                outFile.Flush();
+                outFile.Close();
             }
-            outFile.Flush();
-            outFile.Close();
             try
             {
                 System.IO.File.Delete(filename);

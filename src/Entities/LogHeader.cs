@@ -149,16 +149,16 @@ namespace OZ_Contest.Entities
                 return false;
             }
 
-            // The value must be non-empty text found inside "01", such as "0" or "1".
+            // The value must be "0" or "1".
             string qrps  = "01";
-            if (Qrp == null || Qrp.Length == 0 || !qrps.Contains(Qrp))
+            if (Qrp == null || Qrp.Length != 1 || !qrps.Contains(Qrp))
             {
                 fejltekst = "Qrp skal være 0 eller 1.";
                 return false;
             }
 
             string sklub = "01";
-            if (Klub == null || Klub.Length == 0 || !sklub.Contains(Klub))
+            if (Klub == null || Klub.Length != 1 || !sklub.Contains(Klub))
             {
                 fejltekst = "Klub skal være 0 eller 1.";
                 return false;
@@ -166,14 +166,14 @@ namespace OZ_Contest.Entities
 
             // The first digit of the postal code. 0 stands for Bornholm.
             string multiplier = "0123456789";
-            if (Multiplier == null || Multiplier.Length == 0 || !multiplier.Contains(Multiplier))
+            if (Multiplier == null || Multiplier.Length != 1 || !multiplier.Contains(Multiplier))
             {
                 fejltekst = "Multiplier skal være første ciffer i postnr. 0 for Bornholm";
                 return false;
             }
 
             string klasse = "ABCD";
-            if (Klasse == null || Klasse.Length == 0 || !klasse.Contains(Klasse))
+            if (Klasse == null || Klasse.Length != 1 || !klasse.Contains(Klasse))
             {
                 fejltekst = "Klasse skal være A, B, C eller D.";
                 return false;

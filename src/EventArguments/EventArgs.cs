@@ -7,14 +7,14 @@ namespace OZ_Contest.EventArguments
     public class MultiplierEventArgs : EventArgs
     {
         /// <summary>
-        /// Carries a multiplier found in a period. Only the period, multiplier and WPX prefix are
-        /// stored here; Reset keeps its default of false.
+        /// Carries a multiplier found in a period, with its WPX prefix and the Reset flag.
         /// </summary>
         public MultiplierEventArgs(int periode, int multiplier, string wpxMultiplier = "", bool reset = false)
         {
             Periode       = periode;
             Multiplier    = multiplier;
             WpxMultiplier = wpxMultiplier;
+            Reset         = reset;
         }
 
         /// <summary>

@@ -24,37 +24,39 @@ namespace OZ_Contest.IO
 
         public void ExportLog(string filnavn, string version)
         {
-            StreamWriter sw = File.CreateText(filnavn);
-            // Version "1.0" gets no header at all: the file starts directly with the first record
-            // and carries no ADIF, ADDRESS or CONTEST_ID fields.
-            if(version != "1.0")
+            using (StreamWriter sw = File.CreateText(filnavn))
             {
-                sw.WriteLine("Denne fil er dannet med OZ Contest rev. "+Assembly.GetExecutingAssembly().GetName().Version.ToString());
-                sw.WriteLine(WriteField("ADIF", version));
-                WriteMultilineField("ADDRESS", Properties.Settings.Default.Adresse, sw);
-                sw.WriteLine(WriteField("CONTEST_ID", m_Log.Contest.Name));
-                sw.WriteLine("<EOH>");
+                // Version "1.0" gets no header at all: the file starts directly with the first record
+                // and carries no ADIF, ADDRESS or CONTEST_ID fields.
+                if(version != "1.0")
+                {
+                    sw.WriteLine("Denne fil er dannet med OZ Contest rev. "+Assembly.GetExecutingAssembly().GetName().Version.ToString());
+                    sw.WriteLine(WriteField("ADIF", version));
+                    WriteMultilineField("ADDRESS", Properties.Settings.Default.Adresse, sw);
+                    sw.WriteLine(WriteField("CONTEST_ID", m_Log.Contest.Name));
+                    sw.WriteLine("<EOH>");
+                }
+                foreach (Entities.QSO qso in m_Log.GetAllQSOs())
+                {
+                    sw.Write(WriteField("CALL", qso.Callsign.Call.ToString()));
+                    sw.Write(WriteField("FREQ", qso.MHz.ToString("#0.000", CultureInfo.GetCultureInfo("en-US"))));
+                    // Drops the first character of the band enum name, so the enum names must carry
+                    // one leading character before the band text.
+                    sw.Write(WriteField("BAND", qso.Band.ToString().Substring(1)));
+                    sw.Write(WriteField("MODE", qso.Mode.ToString()));
+                    sw.Write(WriteField("OPERATOR", Properties.Settings.Default.Call));
+                    sw.Write(WriteField("QSO_DATE", qso.Tidspunkt.Date.ToString("yyyyMMdd")));
+                    sw.Write(WriteField("TIME_ON", qso.Tidspunkt.ToString("HHmmss")));
+                    sw.Write(WriteField("RST_SENT", qso.SentRST.Rst));
+                    sw.Write(WriteField("STX", qso.SentNr.ToString()));
+                    sw.Write(WriteField("RST_RCVD", qso.RcvdRST.Rst));
+                    sw.Write(WriteField("SRX", qso.RcvdNr.ToString()));
+                    sw.Write(WriteField("COMMENT", m_Log.Contest.Name));
+                    sw.WriteLine("<EOR>");
+                }
+                sw.Flush();
+                sw.Close();
             }
-            foreach (Entities.QSO qso in m_Log.GetAllQSOs())
-            {
-                sw.Write(WriteField("CALL", qso.Callsign.Call.ToString()));
-                sw.Write(WriteField("FREQ", qso.MHz.ToString("#0.000", CultureInfo.GetCultureInfo("en-US"))));
-                // Drops the first character of the band enum name, so the enum names must carry
-                // one leading character before the band text.
-                sw.Write(WriteField("BAND", qso.Band.ToString().Substring(1)));
-                sw.Write(WriteField("MODE", qso.Mode.ToString()));
-                sw.Write(WriteField("OPERATOR", Properties.Settings.Default.Call));
-                sw.Write(WriteField("QSO_DATE", qso.Tidspunkt.Date.ToString("yyyyMMdd")));
-                sw.Write(WriteField("TIME_ON", qso.Tidspunkt.ToString("HHmmss")));
-                sw.Write(WriteField("RST_SENT", qso.SentRST.Rst));
-                sw.Write(WriteField("STX", qso.SentNr.ToString()));
-                sw.Write(WriteField("RST_RCVD", qso.RcvdRST.Rst));
-                sw.Write(WriteField("SRX", qso.RcvdNr.ToString()));
-                sw.Write(WriteField("COMMENT", m_Log.Contest.Name));
-                sw.WriteLine("<EOR>");
-            }
-            sw.Flush();
-            sw.Close();
         }
         /// <summary>
         /// Returns an empty string for a null value, so that field is left out of the record. The

@@ -19,26 +19,28 @@ namespace OZ_Contest.IO
 
         internal void ExportLog(string filnavn)
         {
-            StreamWriter sw = File.CreateText(filnavn);
-            StartOfLog(sw);
-            Callsign(sw);
-            Category(sw);
-            ClaimedScore(sw);
-            Contest(sw);
-            CreatedBy(sw);
-            Name(sw);
-            Address(sw);
-            OffTime(sw);
-            SoapBox(sw);
-            foreach (Entities.QSO qso in m_Log.GetAllQSOs())
+            using (StreamWriter sw = File.CreateText(filnavn))
             {
-                QsoData(sw, qso);
+                StartOfLog(sw);
+                Callsign(sw);
+                Category(sw);
+                ClaimedScore(sw);
+                Contest(sw);
+                CreatedBy(sw);
+                Name(sw);
+                Address(sw);
+                OffTime(sw);
+                SoapBox(sw);
+                foreach (Entities.QSO qso in m_Log.GetAllQSOs())
+                {
+                    QsoData(sw, qso);
 
-            }
+                }
          
-            EndOfLog(sw);
-            sw.Flush();
-            sw.Close();
+                EndOfLog(sw);
+                sw.Flush();
+                sw.Close();
+            }
         }
         /// <summary>
         /// Legal values: 3.0

@@ -108,6 +108,7 @@ namespace OZ_Contest.IO
             graphics.DrawString("OZ", font, gold, prt.Location);
             
             //Logo - Contest
+            font.Dispose();
             font = new Font(new FontFamily("Comic Sans MS"), 18, FontStyle.Italic, GraphicsUnit.Point);
             SizeF s = graphics.MeasureString("Contest", font);
             p = prt.Location;
@@ -152,6 +153,12 @@ namespace OZ_Contest.IO
 
             sidePoint = 0;
             sideMultiplier = 0;
+
+            gold.Dispose();
+            gray.Dispose();
+            brushSort.Dispose();
+            font.Dispose();
+            penSort2.Dispose();
         }
         private void Body(PrintPageEventArgs e)
         {
@@ -271,7 +278,7 @@ namespace OZ_Contest.IO
             }
             pos.X = kolonner["total"];
             graphics.DrawString((akkPoint * akkMultiplier).ToString(), fontLogListe, brushSort, pos);
-
+            brushSort.Dispose();
         }
     }
 }

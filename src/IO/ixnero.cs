@@ -22,12 +22,14 @@ namespace OZ_Contest.IO
 
         public void ExportLog(string filnavn)
         {
-            StreamWriter sw = File.CreateText(filnavn);
-            DanHeader(sw);
-            DanLog(sw);
-            DanFooter(sw);
-            sw.Flush();
-            sw.Close();
+            using (StreamWriter sw = File.CreateText(filnavn))
+            {
+                DanHeader(sw);
+                DanLog(sw);
+                DanFooter(sw);
+                sw.Flush();
+                sw.Close();
+            }
         }
 
         public void DanHeader(StreamWriter sw)

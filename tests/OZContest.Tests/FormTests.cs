@@ -191,14 +191,18 @@ namespace OZContest.Tests
             Assert.Equal(new[] { "OZ9XYZ", "Ole", "test@club.example" }, new[] { Settings.Default.Call, Settings.Default.Navn, Settings.Default.Mail80m });
         }
 
-        [Fact]
-        public void ContestChoiceIsSavedForTheNewLog()
+        [Theory]
+        [InlineData(ContestType.Ukendt, 0)]
+        [InlineData(ContestType.JuletestSSB, 3)]
+        public void ContestChoiceIsSavedForTheNewLog(ContestType gemt, int vist)
         {
-            Indstillinger(ContestType.Aktivitetstest80mCW);
+            Indstillinger(gemt);
             using (FormContestValg valg = new FormContestValg(new CallsignFactory()))
             {
                 valg.Show();
-                Felt<ComboBox>(valg, "comboBoxContest").SelectedIndex = 5;
+                ComboBox contest = Felt<ComboBox>(valg, "comboBoxContest");
+                Assert.Equal(vist, contest.SelectedIndex);
+                contest.SelectedIndex = 5;
 
                 Klik(valg, "buttonOK");
 
@@ -267,26 +271,35 @@ namespace OZContest.Tests
         }
 
         [Fact]
-        public void FailedOpenLeavesTheOpenLogWriting()
+        public void FailedOpenKeepsTheOpenLogOrClosesTheEntryLine()
         {
             Log log = NyLog(ContestType.Aktivitetstest80mCW);
             Settings.Default.Filename = log.Filename;
             string fejlfil = SkrivFil("rev2.log", "REV.: 2");
+            string fejlQso = SkrivFil("qso.log", Linier(log).Concat(new[] { "ikke en qso" }).ToArray());
 
             using (FormOZContest form = new FormOZContest())
             using (Timer luk = new Timer { Interval = 200 })
             {
                 form.Show();
+                ucQSO uc = Felt<ucQSO>(form, "ucQSOLog");
+                Func<bool> logQso = () => (bool)typeof(FormOZContest).GetMethod("ValiderOgLogQSO", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                 luk.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
                 luk.Start();
-                Assert.False(form.LoadLog(fejlfil));
-                luk.Stop();
+                Udfyld(uc, "10:05", "OZ2XYZ", "5", "3");
+                logQso();
 
-                Udfyld(Felt<ucQSO>(form, "ucQSOLog"), "10:05", "OZ2XYZ", "5", "3");
-                Assert.True((bool)typeof(FormOZContest).GetMethod("ValiderOgLogQSO", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                Assert.False(form.LoadLog(fejlfil));
+                Assert.Single(Felt<ListView>(form, "listViewLog").Items);
+                Udfyld(uc, "10:06", "OZ3XYZ", "6", "4");
+                Assert.True(logQso());
+
+                Assert.False(form.LoadLog(fejlQso));
+                luk.Stop();
+                Assert.False(uc.Enabled);
             }
 
-            Assert.Contains(";OZ2XYZ              ;599;001;8;599;005;3;", Linier(log).Last());
+            Assert.Contains(";OZ3XYZ              ;599;002;8;599;006;4;", Linier(log).Last());
         }
 
         [Fact]
