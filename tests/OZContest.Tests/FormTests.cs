@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Hamradio;
 using OZ_Contest;
@@ -24,6 +23,14 @@ namespace OZContest.Tests
         private static void Klik(Form form, string knap)
         {
             Felt<Button>(form, knap).PerformClick();
+        }
+
+        /// <summary>A timer that closes the message boxes and dialogs that a call on the form opens.</summary>
+        private static Timer LukAndre(Form form, int interval)
+        {
+            Timer luk = new Timer { Interval = interval };
+            luk.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
+            return luk;
         }
 
         [Fact]
@@ -69,8 +76,7 @@ namespace OZContest.Tests
                 form.Controls.Add(uc);
                 form.Show();
                 uc.InitQso(log.Contest);
-                MethodInfo tast = typeof(ucQSO).GetMethod("Call_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
-                Func<char, bool> tryk = c => { KeyPressEventArgs e = new KeyPressEventArgs(c); tast.Invoke(uc, new object[] { uc.Call, e }); return e.Handled; };
+                Func<char, bool> tryk = c => { KeyPressEventArgs e = new KeyPressEventArgs(c); Kald(uc, "Call_KeyPress", uc.Call, e); return e.Handled; };
                 Func<string> fokus = () => form.ActiveControl == uc ? uc.ActiveControl.Name : form.ActiveControl?.Name;
 
                 string[] felter = new string[4];
@@ -169,8 +175,7 @@ namespace OZContest.Tests
                 indst.Show();
                 TextBox call = Felt<TextBox>(indst, "textBoxCallsign");
                 TextBox mail = Felt<TextBox>(Felt<ucManager>(indst, "ucManagerIndst"), "textBoxMail");
-                MethodInfo valider = typeof(FormIndstillinger).GetMethod("Valider", BindingFlags.NonPublic | BindingFlags.Instance);
-                Func<string> fejl = () => { object[] a = { string.Empty }; valider.Invoke(indst, a); return (string)a[0]; };
+                Func<string> fejl = () => { object[] a = { string.Empty }; Kald(indst, "Valider", a); return (string)a[0]; };
                 Assert.Equal("OZ1ABC", call.Text);
 
                 call.Text = "OZ";
@@ -255,7 +260,7 @@ namespace OZContest.Tests
                 using (FormOZContest form = new FormOZContest())
                 {
                     form.Show();
-                    typeof(FormOZContest).GetMethod("mailToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Kald(form, "mailToolStripMenuItem_Click", null, EventArgs.Empty);
                     for (int i = 0; i < 100 && !File.Exists(modtaget); i++)
                         System.Threading.Thread.Sleep(100);
                 }
@@ -279,12 +284,11 @@ namespace OZContest.Tests
             string fejlQso = SkrivFil("qso.log", Linier(log).Concat(new[] { "ikke en qso" }).ToArray());
 
             using (FormOZContest form = new FormOZContest())
-            using (Timer luk = new Timer { Interval = 200 })
+            using (Timer luk = LukAndre(form, 200))
             {
                 form.Show();
                 ucQSO uc = Felt<ucQSO>(form, "ucQSOLog");
-                Func<bool> logQso = () => (bool)typeof(FormOZContest).GetMethod("ValiderOgLogQSO", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                luk.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
+                Func<bool> logQso = () => (bool)Kald(form, "ValiderOgLogQSO");
                 luk.Start();
                 Udfyld(uc, "10:05", "OZ2XYZ", "5", "3");
                 logQso();
@@ -309,14 +313,13 @@ namespace OZContest.Tests
             Settings.Default.Filename = log.Filename;
 
             using (FormOZContest form = new FormOZContest())
-            using (Timer luk = new Timer { Interval = 500 })
+            using (Timer luk = LukAndre(form, 500))
             {
                 form.Show();
                 PrintDocument dokument = Felt<PrintDocument>(form, "printDocument1");
                 PrintController controller = dokument.PrintController;
-                luk.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
                 luk.Start();
-                typeof(FormOZContest).GetMethod("visUdskriftToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Kald(form, "visUdskriftToolStripMenuItem_Click", null, EventArgs.Empty);
                 luk.Stop();
 
                 Assert.Same(controller, dokument.PrintController);

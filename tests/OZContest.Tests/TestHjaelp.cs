@@ -92,6 +92,12 @@ namespace OZContest.Tests
             return (T)o.GetType().GetField(navn, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
+        /// <summary>Calls a private method, such as a menu item's handler, as the form itself does.</summary>
+        public static object Kald(object o, string navn, params object[] argumenter)
+        {
+            return o.GetType().GetMethod(navn, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, argumenter);
+        }
+
         /// <summary>Reads a log file as the main form does, with the loading flag raised.</summary>
         public static Log Aabn(string fil)
         {
