@@ -406,10 +406,10 @@ namespace OZ_Contest
             }
         }
 
-        private void EnableDisable(IContest m_contest)
+        private void EnableDisable(IContest contest)
         {
             // Multiplier boxes are shown only for contests that have multiplier fields.
-            bool inputMultipliers = m_contest.HarMultFelter;
+            bool inputMultipliers = contest.HarMultFelter;
             this.groupBoxMultipliers.Enabled = inputMultipliers;
             this.groupBoxMultipliers.Visible = inputMultipliers;
         }
@@ -710,15 +710,15 @@ namespace OZ_Contest
         private void m_Log_PeriodeCalls(object sender, PeriodeCallseventArgs e)
         {
             this.listViewPeriode.Items.Clear();
-            ListViewItem lvi1;
+            ListViewItem lvi;
             foreach (PeriodeCall pc in e.periodeCallList.Values)
             {
                 // Each call in the current period is listed red when already worked and green when
                 // still open.
-                lvi1 = new ListViewItem(pc.m_qso.Callsign.StrippedCall);
-                lvi1.SubItems.Add(pc.m_qso.RcvdMult);
-                lvi1.ForeColor = pc.m_wkd ? Color.IndianRed : Color.Green;
-                this.listViewPeriode.Items.Add(lvi1);
+                lvi = new ListViewItem(pc.m_qso.Callsign.StrippedCall);
+                lvi.SubItems.Add(pc.m_qso.RcvdMult);
+                lvi.ForeColor = pc.m_wkd ? Color.IndianRed : Color.Green;
+                this.listViewPeriode.Items.Add(lvi);
             }
         }
 

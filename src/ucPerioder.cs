@@ -79,11 +79,11 @@ namespace OZ_Contest
             labelAlle.Invalidate();
         }
 
-        internal void Init(ILog m_Log, int varighed)
+        internal void Init(ILog log, int varighed)
         {
             m_clear = true;
-            ContestStart(m_Log.Contest.ContestStart);
-            AntalPerioder = m_Log.Contest.AntalPerioder;
+            ContestStart(log.Contest.ContestStart);
+            AntalPerioder = log.Contest.AntalPerioder;
             ContestVarighed = varighed;
             Invalidate();
         }

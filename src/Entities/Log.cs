@@ -235,8 +235,8 @@ namespace OZ_Contest.Entities
         {
             m_contest = contest;
             Filename = filename;
-            Hamradio.Interfaces.ICallsign clp = m_callsignFactory.GetCallsign(Properties.Settings.Default.Call);
-            m_strippedCall = clp.StrippedCall;
+            Hamradio.Interfaces.ICallsign egetCall = m_callsignFactory.GetCallsign(Properties.Settings.Default.Call);
+            m_strippedCall = egetCall.StrippedCall;
             m_logList.Clear();
             m_dubletDictionary.Clear();
             SetDato();

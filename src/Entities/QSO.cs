@@ -142,8 +142,8 @@ namespace OZ_Contest.Entities
         public QSO(string s, ICallsignFactory callsignFactory)
         { // Konstruktor til at generere en QSO fra en log læse streng.
             bool retval;
-            char[] senp = { ';' };
-            string[] streng = s.Split(senp);
+            char[] separator = { ';' };
+            string[] streng = s.Split(separator);
             int i = 0;
             DateTime dnt = DateTime.MinValue;
             // A time that cannot be parsed leaves DateTime.MinValue.
@@ -159,14 +159,14 @@ namespace OZ_Contest.Entities
             i++;
             SentRST = new RST(streng[i].Trim(), Mode);
             i++;
-            int x = 0;
-            retval = int.TryParse(streng[i], out x);
-            SentNr = x;
+            int sentNr = 0;
+            retval = int.TryParse(streng[i], out sentNr);
+            SentNr = sentNr;
             if (retval)
             {
                 // The last parsed sent number is left in settings, so numbering continues after
                 // the loaded log.
-                Properties.Settings.Default.QsoNr = x;
+                Properties.Settings.Default.QsoNr = sentNr;
             }
             
             i++;
@@ -174,20 +174,20 @@ namespace OZ_Contest.Entities
             i++;
             RcvdRST = new RST(streng[i].Trim(), Mode);
             i++;
-            int rcvq = 0;
-            retval = int.TryParse(streng[i], out rcvq);
-            RcvdNr = rcvq;
+            int rcvdNr = 0;
+            retval = int.TryParse(streng[i], out rcvdNr);
+            RcvdNr = rcvdNr;
             i++;
             RcvdMult = streng[i];
             i++;
 
-            int y = 0;
-            retval = int.TryParse(streng[i], out y);
-            this.Periode = y;
+            int periode = 0;
+            retval = int.TryParse(streng[i], out periode);
+            this.Periode = periode;
             i++;
-            int z = 0;
-            retval = int.TryParse(streng[i], out z);
-            Point = z;
+            int point = 0;
+            retval = int.TryParse(streng[i], out point);
+            Point = point;
             i++;
             // Only an "M" in the field marks a multiplier; blanks and other text mean false.
             ErMultiplier = (streng[i].Trim().ToUpper() == "M");

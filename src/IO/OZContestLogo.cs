@@ -10,11 +10,11 @@ namespace OZ_Contest.IO
     {
 
         private Font fontLogoOZ, fontLogoContest;
-        private System.Drawing.FontFamily fontFamliyLogo = new System.Drawing.FontFamily("Arial");
+        private System.Drawing.FontFamily fontFamilyLogo = new System.Drawing.FontFamily("Arial");
         public OzContestLogo()
         {
-            fontLogoOZ = new Font(fontFamliyLogo, 18, FontStyle.Bold, GraphicsUnit.Point);
-            fontLogoContest = new Font(fontFamliyLogo, 14, FontStyle.Italic, GraphicsUnit.Point);
+            fontLogoOZ = new Font(fontFamilyLogo, 18, FontStyle.Bold, GraphicsUnit.Point);
+            fontLogoContest = new Font(fontFamilyLogo, 14, FontStyle.Italic, GraphicsUnit.Point);
 
         }
     }
