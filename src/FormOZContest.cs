@@ -465,7 +465,7 @@ namespace OZ_Contest
                 // because the status strip reads the contest's mode and class.
                 this.m_contest = this.m_Log.Contest;
                 this.EnableDisable(this.m_Log.Contest);
-                this.ucPerioder1.Init(this.m_Log, 60);
+                this.ucPerioder1.Init(this.m_Log, Contest.Varighed);
                 this.ucQSOLog.Log = this.m_Log;
                 if (succes)
                 {

@@ -43,9 +43,9 @@ namespace OZ_Contest
             if ( m_contestStart != DateTime.MinValue)
             {
                 long minuter = (long)(DateTime.Now - m_contestStart).TotalMinutes;
-                // Zero would divide by zero below, so fall back to 60 minutes.
+                // Zero would divide by zero below, so fall back to the contest length, 60 minutes.
                 if (  ContestVarighed == 0 )
-                    ContestVarighed = 60;
+                    ContestVarighed = Entities.Contest.Varighed;
                 // Wrap so the bar restarts each period: 75 minutes into a 60-minute period gives
                 // 15, a quarter of the width.
                 minuter %= ContestVarighed;
