@@ -552,8 +552,7 @@ namespace OZ_Contest
 
         private void AddQsoToListView(IQSO qso)
         {
-            ListViewItem lvi = null;
-            lvi = this.UdfyldListViewItem(qso, lvi);
+            ListViewItem lvi = this.UdfyldListViewItem(qso, null);
             this.listViewLog.Items.Add(lvi);
 
             // The list is scrolled so the newest QSO stays visible.

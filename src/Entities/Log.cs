@@ -148,7 +148,6 @@ namespace OZ_Contest.Entities
             e.ErDublet = ErDublet(periode.ToString(), callSign, sentNr);
             if (callEvent)
                 OnDupe(e);
-            callSign = null;
             return e.ErDublet;
         }
         public void Add(Interfaces.IQSO qso)
@@ -326,8 +325,7 @@ namespace OZ_Contest.Entities
         public bool LoadLog(string filnavn, ref string fejltekst)
         {
             string linie;
-            StreamReader stream = null;
-            stream = System.IO.File.OpenText(filnavn);
+            StreamReader stream = System.IO.File.OpenText(filnavn);
             try
             {
                 Interfaces.ILogHeader logHeader = new LogHeader();

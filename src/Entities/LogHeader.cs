@@ -82,8 +82,7 @@ namespace OZ_Contest.Entities
             // makes Substring throw. Both are caught and reported as a header error.
             try
             {
-                string tekst = string.Empty;
-                tekst     = sr.ReadLine();
+                string tekst = sr.ReadLine();
                 Revision  = tekst.Substring(6).Trim();
                 tekst     = sr.ReadLine();
                 Call      = tekst.Substring(6).Trim();

@@ -64,8 +64,7 @@ namespace OZ_Contest.IO
             // does.
             sw.WriteLine("CATEGORY-BAND: " + m_Log.Contest.Band.ToString().ToUpper().Substring(1));
             sw.WriteLine("CATEGORY-MODE: " + m_Log.Contest.Mode.ToString().ToUpper());
-            string power = "LOW";
-            power = SetPowerText(power);
+            string power = SetPowerText("LOW");
             sw.WriteLine("CATEGORY-POWER: " + power);
         }
       
