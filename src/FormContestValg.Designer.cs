@@ -174,7 +174,7 @@ namespace OZ_Contest
             this.Name = "FormContestValg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Vælg Contest";
-            this.Load += new System.EventHandler(this.FormLogEgenskaber_Load);
+            this.Load += new System.EventHandler(this.FormContestValg_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -41,7 +41,7 @@ namespace OZ_Contest
         /// <summary>
         /// Load
         /// </summary>
-        private void FormLogEgenskaber_Load(object sender, EventArgs e)
+        private void FormContestValg_Load(object sender, EventArgs e)
         {
             // The combo must be bound first: binding raises SelectedIndexChanged, which passes the
             // selected type to the settings control before its values are loaded.
