@@ -223,7 +223,6 @@ namespace OZContest.Tests
             Log log = NyLog(ContestType.Aktivitetstest80mCW);
             Logger(log, "10:05", "OZ2XYZ");
             Logger(log, "10:06", "OZ2XYZ", "6", "4");
-            Settings.Default.Filename = log.Filename;
 
             using (FormOZContest form = new FormOZContest())
             {
@@ -247,7 +246,6 @@ namespace OZContest.Tests
         public void MailHandsTheManagerAddressToXdgOpen()
         {
             Log log = NyLog(ContestType.Aktivitetstest80mCW);
-            Settings.Default.Filename = log.Filename;
             string mappe = Path.GetDirectoryName(Fil("xdg-open"));
             string script = Path.Combine(mappe, "xdg-open");
             string modtaget = Path.Combine(mappe, "mailto.txt");
@@ -279,7 +277,6 @@ namespace OZContest.Tests
         public void FailedOpenKeepsTheOpenLogOrClosesTheEntryLine()
         {
             Log log = NyLog(ContestType.Aktivitetstest80mCW);
-            Settings.Default.Filename = log.Filename;
             string fejlfil = SkrivFil("rev2.log", "REV.: 2");
             string fejlQso = SkrivFil("qso.log", Linier(log).Concat(new[] { "ikke en qso" }).ToArray());
 
@@ -310,7 +307,6 @@ namespace OZContest.Tests
         public void PreviewPutsThePrintControllerBack()
         {
             Log log = NyLog(ContestType.Aktivitetstest80mCW);
-            Settings.Default.Filename = log.Filename;
 
             using (FormOZContest form = new FormOZContest())
             using (Timer luk = LukAndre(form, 500))
